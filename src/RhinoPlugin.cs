@@ -11,8 +11,12 @@ using OtherLoader;
 
 namespace SymeVex.Rhino;
 
+[BepInPlugin("SymeVex.Rhino", "Rhino", "1.0.0")]
 public partial class RhinoPlugin : BaseUnityPlugin
 {
+    public static new ManualLogSource Logger;
+    public static string BasePath;
+
     public RhinoPlugin()
     {
     }
@@ -26,7 +30,7 @@ public partial class RhinoPlugin : BaseUnityPlugin
 
     private void LoadAssets()
     {
-        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.Rhino");
+        new Harmony("SymeVex.Rhino").PatchAll(Assembly.GetExecutingAssembly());
         OtherLoader.OtherLoader.RegisterDirectLoad(RhinoPlugin.BasePath, "SymeVex.Rhino", "", "", "rhino", "");
     }
 
